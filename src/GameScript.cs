@@ -52,6 +52,7 @@ public class GameScript : MonoBehaviour
 
     public void CloseLevel()
     {
+        isMagnet = false;
         SoundPlayer.Instance.StopLoopSound(string.Empty);
         SelectLevel.Instance.ShowLevelSelect();
         activeItem.SetActive(false);
